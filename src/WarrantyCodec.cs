@@ -15,7 +15,7 @@ namespace DllWarrantyCryptol
             RSAUtilities obj_RSAUtilities = new RSAUtilities();
 
             string strDecode = obj_RSAUtilities.decode(strEncode, obj_RSAUtilities.privateKey);
-            obj.warranty = System.Convert.ToInt16(strDecode);
+            obj.warranty = System.Int32.Parse(strDecode);
             return obj;
         }
     }
