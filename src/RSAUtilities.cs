@@ -48,10 +48,8 @@ namespace DllWarrantyCryptol
             // RSA is able to encrypt a small amount of data.
             // Encrypt using the public key.
             bool bEncryptWithPrivateKey = false;
-            string encryptedStr = "";
             rsaEncryptor.Charset = "utf-8";
-            encryptedStr = rsaEncryptor.EncryptStringENC(sData, bEncryptWithPrivateKey);
-            return encryptedStr;
+            return rsaEncryptor.EncryptStringENC(sData, bEncryptWithPrivateKey);
         }
 
         public string decode(string sEnCodedData, string privateKey)
@@ -69,10 +67,8 @@ namespace DllWarrantyCryptol
 
             // Decrypt using the private key.
             bool bEncryptWithPrivateKey = true;
-            string snDecodeStr = "";
             rsaDecryptor.Charset = "utf-8";
-            snDecodeStr = rsaDecryptor.DecryptStringENC(sEnCodedData, bEncryptWithPrivateKey);
-            return snDecodeStr;
+            return rsaDecryptor.DecryptStringENC(sEnCodedData, bEncryptWithPrivateKey);
         }
     }
 }
